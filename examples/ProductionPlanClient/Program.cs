@@ -3,6 +3,7 @@ namespace ProductionPlanClient
 {
     using System;
     using System.ServiceModel.DomainServices.Client;
+    using System.Threading;
     using ConditionalFprmating.Web.Models;
     using ConditionalFprmating.Web.Services;
 
@@ -12,7 +13,9 @@ namespace ProductionPlanClient
         {
             Uri address = new Uri(args.Length > 0 ? args[0] : "http://127.0.0.1:8080/ConditionalFprmating-Web-Services-ProductionPlanningDomainService.svc");
             ProductionPlanningDomainContext context = new ProductionPlanningDomainContext(address);
-            LoadOperation<WorkItem> load = context.Load(context.GetProductionPlanQuery());
+            ManualResetEvent loaded = new ManualResetEvent(false);
+            LoadOperation<WorkItem> load = context.Load(context.GetProductionPlanQuery(), operation => loaded.Set(), null);
+            loaded.WaitOne();
             if (load.Error != null)
             {
                 Console.Error.WriteLine("Load failed: " + load.Error.Message);

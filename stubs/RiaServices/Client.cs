@@ -285,6 +285,16 @@ namespace System.ServiceModel.DomainServices.Client
                 return new LoadOperation<TEntity>(Enumerable.Empty<TEntity>(), e);
             }
         }
+
+        /// <summary>
+        /// Loads as Load(query) does, then hands the finished operation to the callback.
+        /// </summary>
+        public LoadOperation<TEntity> Load<TEntity>(EntityQuery<TEntity> query, Action<LoadOperation<TEntity>> callback, object userState) where TEntity : Entity
+        {
+            LoadOperation<TEntity> load = this.Load(query);
+            callback(load);
+            return load;
+        }
     }
 
     /// <summary>
