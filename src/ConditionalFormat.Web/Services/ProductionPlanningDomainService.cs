@@ -17,8 +17,6 @@ namespace ConditionalFprmating.Web.Services
     {
         public ProductionPlanningDomainService()
         {
-            string x = "hello";
-            x += " world";
         }
 
         [Query()]
