@@ -795,7 +795,7 @@ namespace ConditionalFprmating.Web.Models
                 return null;
             }
             return EntityKey.Create(this._category, this._due, this._pi_No, this._sm_kco, this._stageNo, this._subitNo);
-            }
+        }
 
         partial void OnActualFinishChanging(DateTime? value);
 
